@@ -52,8 +52,8 @@ namespace GCAL
         {
             Control view = core.View;
             area.AutoScroll = align == GVControlAlign.Scroll;
-            view.Dock = align == GVControlAlign.Fill ? DockStyle.Fill : DockStyle.None;
             view.Anchor = align == GVControlAlign.Center ? AnchorStyles.None : AnchorStyles.Top | AnchorStyles.Left;
+            view.Dock = align == GVControlAlign.Fill ? DockStyle.Fill : DockStyle.None;
             view.Location = align == GVControlAlign.Center
                 ? new Point((area.ClientSize.Width - view.Width) / 2, (area.ClientSize.Height - view.Height) / 2) : Point.Empty;
             area.Controls.Add(view);
